@@ -1,0 +1,8 @@
+public class AN_PlusShareResult {
+
+	public bool IsSucceeded { get; }
+
+	public AN_PlusShareResult(bool isSucceeded) {
+		IsSucceeded = isSucceeded;
+	}
+}
